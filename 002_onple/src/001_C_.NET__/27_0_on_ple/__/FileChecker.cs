@@ -1,0 +1,84 @@
+using System;
+
+namespace on_ple
+{
+    public static class FileKind
+    {
+        public static int otherFile = 0;
+        public static int musicFile = 1;
+        public static int playListFile = 2;
+        public static int pictureFile = 3;
+        public static int folder = 4;
+    }
+
+
+
+
+    class FileChecker
+    {
+        public static int fileCheck(String filename)
+        {
+            int retCode = FileKind.otherFile;
+
+            if (filename.Length < 5) {
+                return retCode;
+            }
+
+            String KIND = filename.Substring(filename.Length - 4, 4);
+
+
+            switch (KIND)
+            {
+                case ".mp3":
+
+                    retCode = FileKind.musicFile;
+                    break;
+
+                case ".wav":
+                    retCode = FileKind.musicFile;
+                    break;
+
+                case ".mid":
+                    retCode = FileKind.musicFile;
+                    break;
+
+                case ".wpl":
+                    retCode = FileKind.playListFile;
+                    break;
+
+                case ".m3u":
+                    retCode = FileKind.playListFile;
+                    break;
+
+                case ".jpg":
+                    retCode = FileKind.playListFile;
+                    break;
+
+                case ".png":
+                    retCode = FileKind.playListFile;
+                    break;
+
+                case ".gif":
+                    retCode = FileKind.playListFile;
+                    break;
+
+                case ".bmp":
+                    retCode = FileKind.playListFile;
+                    break;
+
+                default:
+                    retCode = FileKind.otherFile;
+                    break;
+
+            }
+
+
+            return retCode;
+        }
+
+
+
+
+
+    }
+}

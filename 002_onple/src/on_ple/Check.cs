@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using System.Text.RegularExpressions;
+
+namespace on_ple
+{
+	/// <summary>
+	/// Check の概要の説明です。
+	/// </summary>
+	class Check
+	{
+		public bool numericOfStringCheck(int min,int max, string s)
+		{
+			if (Regex.IsMatch(s, @"^[0-9]+$"))
+			{
+				if(int.Parse(s) < min || int.Parse(s) > max)
+				{
+					return false;
+				}
+
+				return true;
+			}
+			return false;
+		}
+	}
+}
