@@ -61,9 +61,9 @@ namespace MusicPlayListControl
                         break;
                     default:
                         
-                        if (line.Length < 3 || line.Substring(1, 2) != ":\\")
+                        if (!Path.IsPathRooted(line))
                         {
-                            line = pathname + "\\" + line;
+                            line = Path.Combine(pathname, line);
                         }
                         PathList.Add(line);
                         break;

@@ -28,7 +28,7 @@ namespace on_ple
 			DateTime TomeNow = DateTime.Now;
 			int itn = TomeNow.Hour *3600 + TomeNow.Minute*60 +TomeNow.Second;
 			int its = hrs*3600      + mnt*60;
-			if (its < itn) {
+			if (its <= itn) {
 				its += 24*60*60;
 			}
 			its -=  itn;

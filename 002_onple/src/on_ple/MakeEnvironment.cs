@@ -31,8 +31,8 @@ namespace on_ple
 			}
 
 			public   static string RootPath		=
-				Environment.GetFolderPath(      Environment.SpecialFolder.Personal) + 
-				@"\おんぷれ\";
+				Path.Combine(Environment.GetFolderPath(      Environment.SpecialFolder.Personal),
+				"おんぷれ") + Path.DirectorySeparatorChar;
 
 			public   static string PlayListPath	= RootPath + "PlayLists";
 

@@ -305,12 +305,12 @@ namespace on_ple
                 return;
             }
 
-            if (goNo >= (music_list_t.Count - 1) || goNo >= (do_list.Count - 1))
+            if (goNo >= (music_list_t.Count - 1) || (!music_list_t_flg && goNo >= (do_list.Count - 1)))
             {
                 return;
             }
 
-            if (toNo >= (music_list_t.Count - 1) || toNo >= (do_list.Count - 1))
+            if (toNo >= (music_list_t.Count - 1) || (!music_list_t_flg && toNo >= (do_list.Count - 1)))
             {
                 return;
             }
@@ -338,7 +338,7 @@ namespace on_ple
         /// </summary>
         public ArrayList get_music_list()
         {
-            ArrayList dt = music_list_t;
+            ArrayList dt = (ArrayList)music_list_t.Clone();
             dt.RemoveAt(music_list_t.Count - 1);
 
             return dt;

@@ -263,6 +263,7 @@ namespace on_ple
             // 
             this.folder_tree.Location = new System.Drawing.Point(344, 69);
             this.folder_tree.Name = "folder_tree";
+            this.folder_tree.PathSeparator = System.IO.Path.DirectorySeparatorChar.ToString();
             this.folder_tree.Size = new System.Drawing.Size(313, 316);
             this.folder_tree.TabIndex = 30;
             this.folder_tree.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler(this.folder_tree_BeforeExpand);

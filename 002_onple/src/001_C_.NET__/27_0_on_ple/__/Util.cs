@@ -19,13 +19,13 @@ namespace on_ple
 
             String ret = "";
 
-            if (path.Substring(path.Length - 1, 1) == "\\")
+            if (path.Substring(path.Length - 1, 1) == System.IO.Path.DirectorySeparatorChar.ToString())
             {
                 path = path.Substring(0, path.Length - 1);
             }
 
             for (int i = path.Length - 1; i > 0; i-- ) {
-                if (path.Substring(i,1) == "\\") {
+                if (path.Substring(i,1) == System.IO.Path.DirectorySeparatorChar.ToString()) {
                     break;
                 }
 
