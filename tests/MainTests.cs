@@ -51,7 +51,7 @@ namespace on_ple.Tests
             w.wakeup_volume = 70; w.wakeup_hrs = 6; w.wakeup_mnt = 45; w.wakeup_fdr = albumB; w.wakeup_snooze = true;
             w.sleep_hrs = 23; w.sleep_mnt = 5; w.sleep_keepOn = true;
             w.root_fdr_list.Add(music); w.root_fdr_def = music;
-            w.form_left = 40; w.form_top = 50; w.s_backColor = Color.FromArgb(22, 22, 22);
+            w.form_left = 40; w.form_top = 50; w.form_mm = main.form_min; w.form_fdr = main.form_fdr_close; w.s_backColor = Color.FromArgb(22, 22, 22);
             w.write();
 
             m = new main();
@@ -67,17 +67,18 @@ namespace on_ple.Tests
             Sleep sl = (Sleep)T.Get(m, "sl");
             Assert.AreEqual(new object[] { 23, 5, true }, new object[] { sl.hrs, sl.mnt, sl.keepOn });
             CollectionAssert.AreEqual(new[] { music, "プレイリスト" }, ((ListBox)T.Get(m, "root_list")).Items);
-            Assert.AreEqual(new Point(40, 50), m.Location);
+            Assert.AreEqual(new Rectangle(40, 50, 338, 129), m.Bounds);
             Assert.AreEqual(Color.FromArgb(22, 22, 22).ToArgb(), m.BackColor.ToArgb());
 
             T.Call(m, "do_ptn_MouseClick", null, T.Left);
+            T.Call(m, "form_mm_button_MouseClick", null, T.Left);
             View(albumB);
             m.Dispose();
 
             DatReader r = new DatReader();
             Assert.AreEqual(albumB, r.do_fdr);
             Assert.AreEqual(main.do_one_roop, r.do_sts);
-            Assert.AreEqual(new object[] { 30, true, 70, 23, music }, new object[] { r.volume, r.mute, r.wakeup_volume, r.sleep_hrs, r.root_fdr_def });
+            Assert.AreEqual(new object[] { 30, true, 70, 23, music, main.form_max }, new object[] { r.volume, r.mute, r.wakeup_volume, r.sleep_hrs, r.root_fdr_def, r.form_mm });
         }
 
         [Test]
@@ -256,6 +257,8 @@ namespace on_ple.Tests
             PictureBox rml = (PictureBox)T.Get(m, "rml_button");
             Assert.IsTrue(rml.Enabled);
 
+            T.Call(m, "music_list_control_MouseClick", null, T.Left);
+            Assert.AreEqual(new Size(24, 124), ((Panel)T.Get(m, "music_list_control_panel")).Size);
             list.SelectedIndex = 1;
             T.Call(m, "music_list_up_MouseClick", null, T.Left);
             list.SelectedIndex = 2;
