@@ -110,6 +110,8 @@ namespace on_ple.Tests
             roots.SelectedIndex = 0;
             T.Call(m, "root_list_KeyPress", null, new KeyPressEventArgs('\r'));
             TreeView tree = (TreeView)T.Get(m, "folder_tree");
+            T.Call(m, "pml_button_Click", null, EventArgs.Empty);
+            CollectionAssert.AreEquivalent(new[] { "one.wav", "two.wav", "three.wav", "three.wav", "one.wav" }, Items());
 
             TreeNode root = tree.Nodes[0];
             CollectionAssert.AreEquivalent(new[] { "AlbumA", "AlbumB" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));

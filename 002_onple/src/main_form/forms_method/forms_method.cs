@@ -1715,7 +1715,7 @@ namespace on_ple
             folder_tree.Nodes.Add(tn);
             tn.Nodes.Add("dummy");
             tn.Expand();
-            folder_tree.SelectedNode = new TreeNode(fdr);
+            folder_tree.SelectedNode = tn;
             pml_button.Enabled = true;
         }
 
