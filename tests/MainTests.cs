@@ -58,7 +58,7 @@ namespace on_ple.Tests
 
             Assert.IsTrue(File.Exists(MakeEnvironment.EnvFilePath));
             Assert.IsTrue(Directory.Exists(MakeEnvironment.PlayListPath));
-            Assert.AreEqual(30, ((VScrollBar)T.Get(m, "volume_control")).Value);
+            Assert.AreEqual(30, Volume().Value);
             Assert.AreEqual(4, list.Items.Count);
             Assert.IsTrue(ms.mute);
             Assert.AreEqual(main.do_one, m.do_ptn_sts);

@@ -74,11 +74,6 @@ namespace on_ple.Tests
             return o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
-        public static void Set(object o, string field, object value)
-        {
-            o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
-        }
-
         public static MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
 
         /// <summary>Runs the UI thread's timers until the condition holds (at most 5 s).</summary>
