@@ -29,6 +29,12 @@ namespace on_ple.Tests
             Assert.AreEqual(new[] { "0", "0", "" }, new[] { sf.hours.Text, sf.minits.Text, sf.wakeup_folder.Text });
             sf.hours.Text = "7"; sf.minits.Text = "30"; sf.sl_hours.Text = "23"; sf.sl_minits.Text = "59";
             sf.wakeup_folder.Text = "/music"; sf.random_on.Checked = true; sf.topView.Checked = true;
+            sf.wu_volume.ValueSet(90);
+            T.Call(sf.wu_volume, "Slide_MouseDown", null, T.Left);
+            T.Call(sf.wu_volume, "Slide_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 0, 0));
+            Assert.AreEqual(100, sf.wu_volume.Value, "a quick drag stops at the end of the track");
+            T.Call(sf.wu_volume, "Slide_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, -300, 0, 0));
+            Assert.AreEqual(0, sf.wu_volume.Value);
             sf.wu_volume.ValueSet(80);
             Color before = sf.backColor_after.BackColor;
 

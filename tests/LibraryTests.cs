@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
 using MusicPlayListControl;
@@ -31,11 +32,35 @@ namespace on_ple.Tests
             File.WriteAllText(m3u, "#EXTM3U\r\n#EXTINF:0,曲\r\n/tmp/music/AlbumB/three.wav\r\n\r\n#EXTINF:0,一\r\n一.wav\r\n", Encoding.GetEncoding(932));
             PLReader r = new PLReader();
 
-            r.read(m3u);
+            File.SetAttributes(m3u, FileAttributes.ReadOnly);
+            Chattr("+i", m3u);  // root ignores the read-only mode bit, not the immutable flag
+            try { r.read(m3u); } finally { Chattr("-i", m3u); }
 
             Assert.AreEqual(StatusMessage.normal, r.status);
             Assert.AreEqual(Path.Combine(dir, "mix"), r.Title);
             CollectionAssert.AreEqual(new[] { "/tmp/music/AlbumB/three.wav", Path.Combine(dir, "一.wav") }, r.PathList);
+        }
+
+        static void Chattr(string flag, string path)
+        {
+            Process p = Process.Start(new ProcessStartInfo("chattr", flag + " " + path) { UseShellExecute = false });
+            p.WaitForExit();
+            Assert.AreEqual(0, p.ExitCode);
+        }
+
+        [TestCase("gone/list.m3u", null)]
+        [TestCase("gone.wpl", null)]
+        [TestCase("cut.wpl", "<?wpl version=\"1.0\"?><smil><head><title>x</title></head><body><seq><media src=\"a.mp3\"/>")]
+        public void UnreadableListsReportReadError(string name, string content)
+        {
+            string path = Path.Combine(T.Dir(), name);
+            if (content != null) File.WriteAllText(path, content);
+            PLReader r = new PLReader();
+
+            r.read(path);
+
+            Assert.AreEqual(StatusMessage.ReadError, r.status);
+            Assert.IsEmpty(r.PathList);
         }
 
         [TestCase("a.m3u", "File Name Error. File Name Length is 5")]

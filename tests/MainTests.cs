@@ -238,6 +238,13 @@ namespace on_ple.Tests
             Assert.That(ms.seekPoint(), Is.InRange(9.5, 10.5));
             T.Call(m, "SeekCheckTimeOut", null, EventArgs.Empty);
             Assert.That(new[] { "9 / ", "10 / " }, Contains.Item(((Label)T.Get(m, "dp_stime")).Text));
+            T.Call(m, "mpossy_MouseDown", null, T.Left);
+            T.Call(m, "mpossy_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, -300, 0, 0));
+            T.Call(m, "mpossy_MouseUp", null, T.Left);
+            Assert.That(ms.seekPoint(), Is.InRange(0, 0.5), "a quick drag stops at the start of the road");
+            T.Call(m, "mpossy_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 0, 0));
+            T.Call(m, "mpossy_MouseUp", null, T.Left);
+            Assert.That(ms.seekPoint(), Is.InRange(19.5, 20.5));
 
             ((VScrollBar)T.Get(m, "volume_control")).Value = 40;
             T.Call(m, "volume_control_Scroll", null, null);
@@ -274,6 +281,12 @@ namespace on_ple.Tests
             var drop = new DataObject(DataFormats.FileDrop, new[] { four });
             T.Call(m, "music_list_DragDrop", null, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
             Assert.AreEqual(new[] { items[1], items[0], "one.wav", "four.wav" }, Items());
+            string cover = Path.Combine(music, "cover.png");
+            new Bitmap(40, 20).Save(cover);
+            Assert.AreEqual(FileKind.pictureFile, FileChecker.fileCheck(cover));
+            T.Call(m, "music_list_DragDrop", null, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { cover }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+            Assert.AreEqual(4, list.Items.Count);
+            Assert.IsTrue((bool)T.Get(m, "backImageFlg"), "a dropped picture goes behind the list");
 
             string saved = Path.Combine(MakeEnvironment.PlayListPath, "edit.m3u");
             var expected = new[] { y, x, Path.Combine(albumA, "one.wav"), four };
@@ -286,11 +299,24 @@ namespace on_ple.Tests
             T.Call(m, "rml_button_MouseClick", null, T.Left);
             Assert.AreEqual(new[] { "three.wav" }, Items());
             Assert.AreEqual("AlbumB", ((Label)T.Get(m, "music_list_name")).Text);
+            list.SelectedIndex = 0;
+            T.Call(m, "music_list_delete_MouseClick", null, T.Left);
+            CollectionAssert.IsEmpty(ms.get_music_list());
 
             ms.clear_music_file();
             list.Items.Clear();
             T.Call(m, "music_list_DragDrop", null, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
             CollectionAssert.AreEqual(new[] { four }, ms.get_music_list());
+
+            View(albumA);
+            list.SelectedIndex = 1;
+            T.Call(m, "do_button_Click");
+            list.SelectedIndex = 2;
+            T.Call(m, "music_list_up_MouseClick", null, T.Left);
+            Assert.AreEqual(2, ms.do_list_idx, "the playing song, moved down by another, is still the one next and back count from");
+            list.SelectedIndex = 1;
+            T.Call(m, "music_list_down_MouseClick", null, T.Left);
+            Assert.AreEqual(1, ms.do_list_idx);
         }
 
         VScrollBar Volume() { return (VScrollBar)T.Get(m, "volume_control"); }

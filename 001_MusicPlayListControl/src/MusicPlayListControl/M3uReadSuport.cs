@@ -21,11 +21,11 @@ namespace MusicPlayListControl
         {
             try
             {
-                fs = new FileStream(m3ufile, FileMode.Open);
+                fs = new FileStream(m3ufile, FileMode.Open, FileAccess.Read);
                 sr = new StreamReader(fs, Encoding.GetEncoding(932));
                 FileOpenFlg = StatusMessage.normal;
             }
-            catch (FileNotFoundException e)
+            catch (IOException e)
             {
                 FileOpenFlg = StatusMessage.ReadError;
                 FileOpenStatus = e.Message.ToString();

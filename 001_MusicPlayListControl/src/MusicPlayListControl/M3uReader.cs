@@ -36,7 +36,7 @@ namespace MusicPlayListControl
             extFlg = false;
 
             reader();
-            status = StatusMessage.normal;
+            status = mrs.FileOpenFlg == StatusMessage.ReadError ? StatusMessage.ReadError : StatusMessage.normal;
         }
 
 

@@ -23,10 +23,10 @@ namespace MusicPlayListControl
         {
             XmlDocument doc = new XmlDocument();
 
-            doc.Load(FileName);
-
             try
             {
+                doc.Load(FileName);
+
                 XmlNode aTitleNode = doc.SelectSingleNode("smil/head/title");
                 XmlElement aelt = (XmlElement)aTitleNode;
                 Title = aTitleNode.InnerText;
@@ -45,7 +45,7 @@ namespace MusicPlayListControl
 
                 status = StatusMessage.normal;
             }
-            catch (XmlException ex)
+            catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
                 status = StatusMessage.ReadError;

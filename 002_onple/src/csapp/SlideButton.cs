@@ -28,9 +28,9 @@ namespace on_ple
 			if(e.Button==MouseButtons.Left)
 			{
 
-				if(Slide.Location.X <= Way.Location.X && e.X < PointLocation)
+				if(Slide.Location.X + (e.X - PointLocation) <= Way.Location.X)
 					Slide.Location = new System.Drawing.Point(Way.Location.X , Slide.Location.Y);
-				else if((Slide.Location.X + Slide.Size.Width) >= (Way.Location.X + Way.Size.Width) && e.X > PointLocation)
+				else if((Slide.Location.X + (e.X - PointLocation) + Slide.Size.Width) >= (Way.Location.X + Way.Size.Width))
 					Slide.Location = new System.Drawing.Point(Way.Location.X + Way.Size.Width - Slide.Size.Width , Slide.Location.Y);
 				else
 					Slide.Location = new System.Drawing.Point(Slide.Location.X + (e.X - PointLocation) , Slide.Location.Y);

@@ -329,6 +329,14 @@ namespace on_ple
                 {
                     do_list_idx = toNo;
                 }
+                else if (goNo < do_list_idx && toNo >= do_list_idx)
+                {
+                    do_list_idx--;
+                }
+                else if (goNo > do_list_idx && toNo <= do_list_idx)
+                {
+                    do_list_idx++;
+                }
             }
         }
 
@@ -339,7 +347,10 @@ namespace on_ple
         public ArrayList get_music_list()
         {
             ArrayList dt = (ArrayList)music_list_t.Clone();
-            dt.RemoveAt(music_list_t.Count - 1);
+            if (dt.Count > 0)
+            {
+                dt.RemoveAt(music_list_t.Count - 1);
+            }
 
             return dt;
         }

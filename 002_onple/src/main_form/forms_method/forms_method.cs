@@ -765,14 +765,12 @@ namespace on_ple
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 if (
-                    (mpossy.Location.X <= mpossy_Road.Location.X) &&
-                    (e.X < this.mpossy_location))
+                    (mpossy.Location.X + (e.X - this.mpossy_location) <= mpossy_Road.Location.X))
                 {
                     mpossy.Location = new System.Drawing.Point(mpossy_Road.Location.X, mpossy.Location.Y);
                 }
                 else if (
-                    (mpossy.Location.X + mpossy.Size.Width >= mpossy_Road.Location.X + mpossy_Road.Size.Width) &&
-                    (e.X > this.mpossy_location))
+                    (mpossy.Location.X + (e.X - this.mpossy_location) + mpossy.Size.Width >= mpossy_Road.Location.X + mpossy_Road.Size.Width))
                 {
                     mpossy.Location = new System.Drawing.Point(mpossy_Road.Location.X + mpossy_Road.Size.Width - mpossy.Size.Width, mpossy.Location.Y);
                 }
@@ -1677,6 +1675,7 @@ namespace on_ple
             else
             {
                 MessageBox.Show(diParent.Root.Name + "にディスクを挿入して下さい。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
 
             ArrayList playListFiles = new ArrayList();
@@ -2242,7 +2241,7 @@ namespace on_ple
                             ms.add_music_file(f);
                             musicListCustomizeFlg = true;
                             break;
-                        case 2:
+                        case 3:
                             view_music_image_set(f);
                             break;
                         default:

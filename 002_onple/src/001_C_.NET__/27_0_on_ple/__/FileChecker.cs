@@ -51,19 +51,19 @@ namespace on_ple
                     break;
 
                 case ".jpg":
-                    retCode = FileKind.playListFile;
+                    retCode = FileKind.pictureFile;
                     break;
 
                 case ".png":
-                    retCode = FileKind.playListFile;
+                    retCode = FileKind.pictureFile;
                     break;
 
                 case ".gif":
-                    retCode = FileKind.playListFile;
+                    retCode = FileKind.pictureFile;
                     break;
 
                 case ".bmp":
-                    retCode = FileKind.playListFile;
+                    retCode = FileKind.pictureFile;
                     break;
 
                 default:
