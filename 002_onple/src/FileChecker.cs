@@ -4,11 +4,11 @@ namespace on_ple
 {
     public static class FileKind
     {
-        public static int otherFile = 0;
-        public static int musicFile = 1;
-        public static int playListFile = 2;
-        public static int pictureFile = 3;
-        public static int folder = 4;
+        public const int otherFile = 0;
+        public const int musicFile = 1;
+        public const int playListFile = 2;
+        public const int pictureFile = 3;
+        public const int folder = 4;
     }
 
 

@@ -17,33 +17,33 @@ namespace on_ple
 
         public static string up_date = "2008/09/04";
 
-        public static int do_roop = 0;
+        public const int do_roop = 0;
 
-        public static int do_rdm = 1;
+        public const int do_rdm = 1;
 
-        public static int do_one = 2;
+        public const int do_one = 2;
 
-        public static int do_one_roop = 3;
+        public const int do_one_roop = 3;
 
-        public static int form_max = 0;
+        public const int form_max = 0;
 
-        public static int form_min = 1;
+        public const int form_min = 1;
 
-        public static int form_fdr_open = 0;
+        public const int form_fdr_open = 0;
 
-        public static int form_fdr_close = 1;
+        public const int form_fdr_close = 1;
 
-        public static int select_ml = 0;
+        public const int select_ml = 0;
 
-        public static int select_dl = 1;
+        public const int select_dl = 1;
 
-        public static int newListPlay = 0;
+        public const int newListPlay = 0;
 
-        public static int newListRdmPlay = 1;
+        public const int newListRdmPlay = 1;
 
-        public static int oldListPlay = 2;
+        public const int oldListPlay = 2;
 
-        public static int oldListRdmPlay = 3;
+        public const int oldListRdmPlay = 3;
 
         /// <summary>
         /// 音楽を再生します。
@@ -65,20 +65,20 @@ namespace on_ple
 
             switch (playSts)
             {
-                case 0:
+                case newListPlay:
                     ms.nlplay(list_idx, volume_control.Value);
                     break;
-                case 1:
+                case newListRdmPlay:
                     music_list.SelectedIndex = ms.rdm_play(volume_control.Value, playSts);
                     break;
-                case 2:
+                case oldListPlay:
                     msk = ms.play(list_idx, volume_control.Value);
                     if (msk >= 0)
                     {
                         music_list.SelectedIndex = msk;
                     }
                     break;
-                case 3:
+                case oldListRdmPlay:
                     msk = ms.rdm_play(volume_control.Value, playSts);
                     if (msk >= 0)
                     {
@@ -115,7 +115,7 @@ namespace on_ple
         {
             switch (do_ptn_sts)
             {
-                case 0:
+                case do_roop:
                     if (ms.next_play(volume_control.Value))
                     {
                         mpossy.Location = new System.Drawing.Point(mpossy_Road.Location.X, mpossy.Location.Y);
@@ -126,13 +126,13 @@ namespace on_ple
                     }
                     this.set_dp();
                     break;
-                case 1:
+                case do_rdm:
                     this.do_music(main.oldListRdmPlay);
                     break;
-                case 2:
+                case do_one:
                     mpossy.Enabled = false;
                     break;
-                case 3:
+                case do_one_roop:
                     mpossy.Location = new System.Drawing.Point(mpossy_Road.Location.X, mpossy.Location.Y);
                     this.do_music(ms.do_list_idx, main.oldListPlay);
                     break;
@@ -671,16 +671,16 @@ namespace on_ple
 
             switch (do_ptn_sts)
             {
-                case 0:
+                case do_roop:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_roop_2;
                     break;
-                case 1:
+                case do_rdm:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_rdm_2;
                     break;
-                case 2:
+                case do_one:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_one_2;
                     break;
-                case 3:
+                case do_one_roop:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_one_roop_2;
                     break;
             }
@@ -695,16 +695,16 @@ namespace on_ple
 
             switch (do_ptn_sts)
             {
-                case 0:
+                case do_roop:
                     do_ptn_sts = main.do_rdm;
                     break;
-                case 1:
+                case do_rdm:
                     do_ptn_sts = main.do_one;
                     break;
-                case 2:
+                case do_one:
                     do_ptn_sts = main.do_one_roop;
                     break;
-                case 3:
+                case do_one_roop:
                     do_ptn_sts = main.do_roop;
                     break;
                 default:
@@ -719,28 +719,28 @@ namespace on_ple
         {
             switch (do_ptn_sts)
             {
-                case 0:
+                case do_roop:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_roop_1;
                     if (tt != null)
                     {
                         tt.SetToolTip(this.do_ptn, "再生設定：ループ");
                     }
                     break;
-                case 1:
+                case do_rdm:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_rdm_1;
                     if (tt != null)
                     {
                         tt.SetToolTip(this.do_ptn, "再生設定：ランダム");
                     }
                     break;
-                case 2:
+                case do_one:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_one_1;
                     if (tt != null)
                     {
                         tt.SetToolTip(this.do_ptn, "再生設定：１曲再生");
                     }
                     break;
-                case 3:
+                case do_one_roop:
                     do_ptn.Image = global::on_ple.Properties.Resources.do_one_roop_1;
                     if (tt != null)
                     {
@@ -2236,12 +2236,12 @@ namespace on_ple
                 {
                     switch (FileChecker.fileCheck(f))
                     {
-                        case 1:
+                        case FileKind.musicFile:
                             music_list.Items.Add(Path.GetFileName(f));
                             ms.add_music_file(f);
                             musicListCustomizeFlg = true;
                             break;
-                        case 3:
+                        case FileKind.pictureFile:
                             view_music_image_set(f);
                             break;
                         default:
