@@ -33,11 +33,11 @@ namespace on_ple
 			}
 			catch (FileNotFoundException e1)
 			{
-				string errString = e1.Message.ToString();
+				string errString = e1.Message;
 			}
 			catch (DirectoryNotFoundException e1)
 			{
-				string errString = e1.Message.ToString();
+				string errString = e1.Message;
 			}
 		}
 

@@ -15,7 +15,6 @@ namespace on_ple
             }
 
             String url = "http://downloads.example/soft/on_ple/dl/"+sumpleName;
-            String fname = sumpleName;
           
 
             //WebRequestオブジェクトの作成
@@ -34,7 +33,7 @@ namespace on_ple
 
 
                 //ファイルCreate
-                FileStream sw = new FileStream(fname,
+                FileStream sw = new FileStream(sumpleName,
                                             FileMode.Create,
                                             FileAccess.Write);
 
@@ -51,12 +50,10 @@ namespace on_ple
                 resSt.Close();
            
             }
-            catch (WebException we)
+            catch (WebException)
             {
                 //例外
-                   String emsg = we.Message;
-                emsg = "サンプル音源のダウンロードに失敗しました。";
-                 MessageBox.Show(emsg);
+                MessageBox.Show("サンプル音源のダウンロードに失敗しました。");
             }
 
         }

@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.DirectX.AudioVideoPlayback;
 using MusicPlayListControl;
-using on_ple;
 
 namespace on_ple
 {
@@ -196,9 +195,9 @@ namespace on_ple
 		{
 			//backcolor_beforeのrgb取得
 			Color rgb = backColor_before.BackColor;
-			redSlide.ValueSet((int)((double)rgb.R / 255.0 * 100.0));
-			greenSlide.ValueSet((int)((double)rgb.G / 255.0 * 100.0));
-			blueSlide.ValueSet((int)((double)rgb.B / 255.0 * 100.0));
+			redSlide.ValueSet((int)(rgb.R / 255.0 * 100.0));
+			greenSlide.ValueSet((int)(rgb.G / 255.0 * 100.0));
+			blueSlide.ValueSet((int)(rgb.B / 255.0 * 100.0));
 		}
 
 		/// <summary>
@@ -277,9 +276,9 @@ namespace on_ple
 		private void beforeBackImageToSlide()
 		{
 			Color rgb = backImage_before.BackColor;
-			biRed.ValueSet((int)((double)rgb.R / 255.0 * 100.0));
-			biGreen.ValueSet((int)((double)rgb.G / 255.0 * 100.0));
-			biBlue.ValueSet((int)((double)rgb.B / 255.0 * 100.0));
+			biRed.ValueSet((int)(rgb.R / 255.0 * 100.0));
+			biGreen.ValueSet((int)(rgb.G / 255.0 * 100.0));
+			biBlue.ValueSet((int)(rgb.B / 255.0 * 100.0));
 		}
         
 		/// <summary>
@@ -446,12 +445,12 @@ namespace on_ple
 					return;
 			}
 			//スライドボタン更新
-			redSlide.ValueSet((int)((double)colorSetting_back.R / 255.0 * 100.0));
-			greenSlide.ValueSet((int)((double)colorSetting_back.G / 255.0 * 100.0));
-			blueSlide.ValueSet((int)((double)colorSetting_back.B / 255.0 * 100.0));
-			biRed.ValueSet((int)((double)colorSetting_image.R / 255.0 * 100.0));
-			biGreen.ValueSet((int)((double)colorSetting_image.G / 255.0 * 100.0));
-			biBlue.ValueSet((int)((double)colorSetting_image.B / 255.0 * 100.0));
+			redSlide.ValueSet((int)(colorSetting_back.R / 255.0 * 100.0));
+			greenSlide.ValueSet((int)(colorSetting_back.G / 255.0 * 100.0));
+			blueSlide.ValueSet((int)(colorSetting_back.B / 255.0 * 100.0));
+			biRed.ValueSet((int)(colorSetting_image.R / 255.0 * 100.0));
+			biGreen.ValueSet((int)(colorSetting_image.G / 255.0 * 100.0));
+			biBlue.ValueSet((int)(colorSetting_image.B / 255.0 * 100.0));
 		}
 
 

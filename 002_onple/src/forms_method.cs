@@ -1001,8 +1001,7 @@ namespace on_ple
 
                 music_list_name.Text = Path.GetFileName(SelectedPath);
 
-                string threndImagePath = this.view_music_image_get(SelectedPath);
-                this.view_music_image_set(threndImagePath);
+                this.view_music_image_set(this.view_music_image_get(SelectedPath));
             }
 
             for (int idx = 0; idx < files.Count; idx++)
@@ -1375,11 +1374,6 @@ namespace on_ple
                 return;
             }
 
-            if (e.Button != System.Windows.Forms.MouseButtons.Left)
-            {
-                return;
-            }
-
             if ((e.Location.X >= sleep_button.Location.X) && (e.Location.X <= sleep_button.Location.X)
                 && (e.Location.Y >= sleep_button.Location.Y) && (e.Location.Y <= sleep_button.Location.Y))
             {
@@ -1668,7 +1662,7 @@ namespace on_ple
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString());
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
@@ -1758,8 +1752,8 @@ namespace on_ple
                 return;
             }
 
-            this.fis.folder_name.Text = Comb.GetThisDirectry(folder_tree.SelectedNode.FullPath.ToString());
-            this.fis.folder_path = folder_tree.SelectedNode.FullPath.ToString();
+            this.fis.folder_name.Text = Comb.GetThisDirectry(folder_tree.SelectedNode.FullPath);
+            this.fis.folder_path = folder_tree.SelectedNode.FullPath;
 
             this.fis.Show();
         }
@@ -1772,7 +1766,7 @@ namespace on_ple
                 return;
             }
 
-            System.Diagnostics.Process.Start(folder_tree.SelectedNode.FullPath.ToString());
+            System.Diagnostics.Process.Start(folder_tree.SelectedNode.FullPath);
         }
 
         private void folder_view_to_music_list(object sender, System.EventArgs e)
@@ -1881,7 +1875,7 @@ namespace on_ple
             {
                 return;
             }
-            this.view_music_list(folder_tree.SelectedNode.FullPath.ToString());
+            this.view_music_list(folder_tree.SelectedNode.FullPath);
         }
 
         private void musicTempFlgChange(bool b)
@@ -1979,9 +1973,7 @@ namespace on_ple
 
         private void folder_tree_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char inputKey = e.KeyChar;
-
-            switch (inputKey)
+            switch (e.KeyChar)
             {
                 case '\r':
                     this.pml_Action();
@@ -1991,9 +1983,7 @@ namespace on_ple
 
         private void root_list_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char inputKey = e.KeyChar;
-
-            switch (inputKey)
+            switch (e.KeyChar)
             {
                 case '\r':
                     this.root_view();

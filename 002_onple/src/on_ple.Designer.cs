@@ -9,9 +9,9 @@ namespace on_ple
 
         public int do_ptn_sts = do_roop;
 
-        public int form_mm = on_ple.main.form_max;
+        public int form_mm = form_max;
 
-        public int form_fdr = on_ple.main.form_fdr_open;
+        public int form_fdr = form_fdr_open;
 
         public System.Windows.Forms.ListBox music_list;
 

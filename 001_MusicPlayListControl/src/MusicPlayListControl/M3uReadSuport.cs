@@ -28,7 +28,7 @@ namespace MusicPlayListControl
             catch (IOException e)
             {
                 FileOpenFlg = StatusMessage.ReadError;
-                FileOpenStatus = e.Message.ToString();
+                FileOpenStatus = e.Message;
             }
         }
 

@@ -28,7 +28,6 @@ namespace MusicPlayListControl
                 doc.Load(FileName);
 
                 XmlNode aTitleNode = doc.SelectSingleNode("smil/head/title");
-                XmlElement aelt = (XmlElement)aTitleNode;
                 Title = aTitleNode.InnerText;
                 
 
