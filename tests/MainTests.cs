@@ -142,9 +142,9 @@ namespace on_ple.Tests
         [Test]
         public void GetThisDirectryGivesTheLastFolderName()
         {
-            Assert.AreEqual("AlbumA", Comb.GetThisDirectry(albumA));
-            Assert.AreEqual("AlbumA", Comb.GetThisDirectry(albumA + Path.DirectorySeparatorChar));
-            Assert.AreEqual("", Comb.GetThisDirectry(null));
+            Assert.AreEqual("AlbumA", Util.GetThisDirectry(albumA));
+            Assert.AreEqual("AlbumA", Util.GetThisDirectry(albumA + Path.DirectorySeparatorChar));
+            Assert.AreEqual("", Util.GetThisDirectry(null));
         }
 
         Audio Audio() { return (Audio)T.Get(ms, "audio"); }

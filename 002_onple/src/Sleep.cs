@@ -25,8 +25,8 @@ namespace on_ple
 				timer.Dispose();
 			}
 
-			DateTime TomeNow = DateTime.Now;
-			int itn = TomeNow.Hour *3600 + TomeNow.Minute*60 +TomeNow.Second;
+			DateTime TimeNow = DateTime.Now;
+			int itn = TimeNow.Hour *3600 + TimeNow.Minute*60 +TimeNow.Second;
 			int its = hrs*3600      + mnt*60;
 			if (its <= itn) {
 				its += 24*60*60;

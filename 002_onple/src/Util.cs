@@ -2,7 +2,7 @@ using System;
 
 namespace on_ple
 {
-    class Comb
+    class Util
     {
 
         /// <summary>

@@ -1752,7 +1752,7 @@ namespace on_ple
                 return;
             }
 
-            this.fis.folder_name.Text = Comb.GetThisDirectry(folder_tree.SelectedNode.FullPath);
+            this.fis.folder_name.Text = Util.GetThisDirectry(folder_tree.SelectedNode.FullPath);
             this.fis.folder_path = folder_tree.SelectedNode.FullPath;
 
             this.fis.Show();
@@ -2553,29 +2553,29 @@ namespace on_ple
                 return;
             }
 
-            SaveFileDialog sl = new SaveFileDialog();
+            SaveFileDialog sfd = new SaveFileDialog();
 
             if ((last_time_search_path.EndsWith(".wpl", StringComparison.Ordinal)) || (last_time_search_path.EndsWith(".m3u", StringComparison.Ordinal)))
             {
-                sl.FileName = Path.GetFileNameWithoutExtension(last_time_search_path) + ".m3u";
+                sfd.FileName = Path.GetFileNameWithoutExtension(last_time_search_path) + ".m3u";
             }
             else
             {
-                sl.FileName = "無題のプレイリスト.m3u";
+                sfd.FileName = "無題のプレイリスト.m3u";
             }
 
-            sl.InitialDirectory = MakeEnvironment.PlayListPath;
-            sl.Filter = "プレイリスト(*.m3u)|*.m3u";
-            sl.Title = "保存するプレイリスト名を入力して下さい。";
-            sl.RestoreDirectory = true;
+            sfd.InitialDirectory = MakeEnvironment.PlayListPath;
+            sfd.Filter = "プレイリスト(*.m3u)|*.m3u";
+            sfd.Title = "保存するプレイリスト名を入力して下さい。";
+            sfd.RestoreDirectory = true;
 
-            if (sl.ShowDialog() == DialogResult.OK)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 PlayListWriter plw = new PlayListWriter();
 
-                plw.write(ms.get_music_list(), sl.FileName);
+                plw.write(ms.get_music_list(), sfd.FileName);
 
-                music_list_name.Text = Path.GetFileName(sl.FileName);
+                music_list_name.Text = Path.GetFileName(sfd.FileName);
 
                 musicListCustomize(false);
             }
