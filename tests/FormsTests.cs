@@ -21,7 +21,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P7_SettingsFormCopiesItsValuesIntoMainAndResets()
+        public void SettingsFormCopiesItsValuesIntoMainAndResets()
         {
             m = T.NewMain();
             T.Call(m, "setting_button_MouseClick", null, T.Left);
@@ -70,7 +70,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P8_AboutShowsVersionAndDate()
+        public void AboutShowsVersionAndDate()
         {
             m = T.NewMain();
             T.Call(m, "about_button_MouseClick", null, T.Left);
@@ -82,7 +82,7 @@ namespace on_ple.Tests
         [TestCase("01.03.09", "新しいパッチが公開されています。")]
         [TestCase("01.04.00", "新しいバージョンが公開されています。")]
         [TestCase("01.03.08", null)]
-        public void P9_VersionCheckShowsTheUpdateFormOnlyForANewerVersion(string served, string notice)
+        public void VersionCheckShowsTheUpdateFormOnlyForANewerVersion(string served, string notice)
         {
             string root = T.Dir("web");
             Directory.CreateDirectory(Path.Combine(root, "alleria.example/soft/on_ple"));
@@ -101,7 +101,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P10_SampleSoundIsDownloadedAndLoopsInTheSettingsForm()
+        public void SampleSoundIsDownloadedAndLoopsInTheSettingsForm()
         {
             T.Web(Path.Combine(T.Repo, "stubs/web"));
             Directory.SetCurrentDirectory(T.Dir("cwd"));
@@ -126,7 +126,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P11_FolderImageSearchSavesThePictureIntoTheFolder()
+        public void FolderImageSearchSavesThePictureIntoTheFolder()
         {
             string root = T.Dir("web");
             Directory.CreateDirectory(Path.Combine(root, "pics.example/img"));

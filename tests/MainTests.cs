@@ -9,7 +9,7 @@ using NUnit.Framework;
 
 namespace on_ple.Tests
 {
-    /// <summary>The main window's jobs, through main as main.Main joins it.</summary>
+    /// <summary>The main window, made as main.Main makes it.</summary>
     public class MainTests
     {
         string music, albumA, albumB;
@@ -43,7 +43,7 @@ namespace on_ple.Tests
         string Playing() { return Path.GetFileName(ms.playMusicName); }
 
         [Test]
-        public void P1_StartMakesFoldersAppliesSettingsAndWritesThemBack()
+        public void StartMakesFoldersAppliesSettingsAndWritesThemBack()
         {
             m.Dispose();
             DatWriter w = new DatWriter();
@@ -82,7 +82,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P2_ListsAFolderWithItsPlaylistsExpandedInPlaceAndAPictureBehind()
+        public void ListsAFolderWithItsPlaylistsExpandedInPlaceAndAPictureBehind()
         {
             new Bitmap(40, 20).Save(Path.Combine(albumA, "cover.png"));
 
@@ -103,7 +103,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P2_FolderTreeExpandsSubfoldersAndPlaylistsAndListsTheSelectedNode()
+        public void FolderTreeExpandsSubfoldersAndPlaylistsAndListsTheSelectedNode()
         {
             ListBox roots = (ListBox)T.Get(m, "root_list");
             roots.Items.Insert(0, music);
@@ -150,7 +150,7 @@ namespace on_ple.Tests
         Audio Audio() { return (Audio)T.Get(ms, "audio"); }
 
         [Test]
-        public void P3_PlayPauseNextBackAndStopFromButtonsAndKeys()
+        public void PlayPauseNextBackAndStopFromButtonsAndKeys()
         {
             View(albumA);
             string[] items = Items();
@@ -190,7 +190,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P3_AtTheEndOfASongThePatternDecides()
+        public void AtTheEndOfASongThePatternDecides()
         {
             View(albumA);
             string[] items = Items();
@@ -223,7 +223,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P3_SeekVolumeAndMute()
+        public void SeekVolumeAndMute()
         {
             T.Wav(Path.Combine(albumB, "long.wav"), 20);
             View(albumB);
@@ -256,7 +256,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P4_EditTheListSaveItAndGoBackToThePlayingFolder()
+        public void EditTheListSaveItAndGoBackToThePlayingFolder()
         {
             View(albumB);
             T.Call(m, "do_button_Click");
@@ -322,7 +322,7 @@ namespace on_ple.Tests
         VScrollBar Volume() { return (VScrollBar)T.Get(m, "volume_control"); }
 
         [Test]
-        public void P5_WakeUpPlaysTheWakeUpFileAtItsVolumeSnoozesFiveTimesAndKeepsOn()
+        public void WakeUpPlaysTheWakeUpFileAtItsVolumeSnoozesFiveTimesAndKeepsOn()
         {
             WakeUp wu = (WakeUp)T.Get(m, "wu");
             wu.fdr = albumA; wu.fle = "two.wav"; wu.volume = 70; wu.snooze = true; wu.keepOn = true;
@@ -354,7 +354,7 @@ namespace on_ple.Tests
         }
 
         [Test]
-        public void P6_SleepFadesTheVolumeOutThenStopsAndKeepsOn()
+        public void SleepFadesTheVolumeOutThenStopsAndKeepsOn()
         {
             View(albumA);
             T.Call(m, "do_button_Click");
