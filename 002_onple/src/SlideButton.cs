@@ -27,13 +27,13 @@ namespace on_ple
 		{
 			if(e.Button==MouseButtons.Left)
 			{
-
-				if(Slide.Location.X + (e.X - PointLocation) <= Way.Location.X)
+				int x = Slide.Location.X + (e.X - PointLocation);
+				if(x <= Way.Location.X)
 					Slide.Location = new System.Drawing.Point(Way.Location.X , Slide.Location.Y);
-				else if((Slide.Location.X + (e.X - PointLocation) + Slide.Size.Width) >= (Way.Location.X + Way.Size.Width))
+				else if((x + Slide.Size.Width) >= (Way.Location.X + Way.Size.Width))
 					Slide.Location = new System.Drawing.Point(Way.Location.X + Way.Size.Width - Slide.Size.Width , Slide.Location.Y);
 				else
-					Slide.Location = new System.Drawing.Point(Slide.Location.X + (e.X - PointLocation) , Slide.Location.Y);
+					Slide.Location = new System.Drawing.Point(x , Slide.Location.Y);
 				int XEnd = Way.Size.Width-Slide.Size.Width;
 				if(XEnd<=0)Value=0;
 				else Value = (int)(((double)(Slide.Location.X - Way.Location.X) / (double)XEnd ) * 100);

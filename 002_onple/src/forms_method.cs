@@ -764,19 +764,19 @@ namespace on_ple
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
-                if (
-                    (mpossy.Location.X + (e.X - this.mpossy_location) <= mpossy_Road.Location.X))
+                int x = mpossy.Location.X + (e.X - this.mpossy_location);
+
+                if (x <= mpossy_Road.Location.X)
                 {
                     mpossy.Location = new System.Drawing.Point(mpossy_Road.Location.X, mpossy.Location.Y);
                 }
-                else if (
-                    (mpossy.Location.X + (e.X - this.mpossy_location) + mpossy.Size.Width >= mpossy_Road.Location.X + mpossy_Road.Size.Width))
+                else if (x + mpossy.Size.Width >= mpossy_Road.Location.X + mpossy_Road.Size.Width)
                 {
                     mpossy.Location = new System.Drawing.Point(mpossy_Road.Location.X + mpossy_Road.Size.Width - mpossy.Size.Width, mpossy.Location.Y);
                 }
                 else
                 {
-                    mpossy.Location = new System.Drawing.Point(mpossy.Location.X + (e.X - this.mpossy_location), mpossy.Location.Y);
+                    mpossy.Location = new System.Drawing.Point(x, mpossy.Location.Y);
                 }
 
                 int wid = mpossy_Road.Size.Width - mpossy.Size.Width;
