@@ -53,10 +53,10 @@ namespace on_ple.Tests
             Assert.AreEqual(before, sf.backColor_after.BackColor);
 
             T.Call(sf, "default_button_Click", null, EventArgs.Empty);
-            Assert.AreEqual(new object[] { "", "", "", false, false, true }, new object[] { sf.hours.Text, sf.sl_minits.Text, sf.wakeup_folder.Text, sf.random_on.Checked, sf.topView.Checked, sf.helpView.Checked });
+            Assert.AreEqual(new object[] { "", "", "", false, false, true, 50 }, new object[] { sf.hours.Text, sf.sl_minits.Text, sf.wakeup_folder.Text, sf.random_on.Checked, sf.topView.Checked, sf.helpView.Checked, sf.wu_volume.Value });
             sf.hours.Text = "6"; sf.minits.Text = "0"; sf.sl_hours.Text = "0"; sf.sl_minits.Text = "15";
             T.Call(sf, "okButton_Click", null, EventArgs.Empty);
-            Assert.AreEqual(new object[] { 6, 0, "", false, 0, 15 }, new object[] { wu.hrs, wu.mnt, wu.fdr, wu.random, sl.hrs, sl.mnt });
+            Assert.AreEqual(new object[] { 6, 0, "", false, 50, 0, 15 }, new object[] { wu.hrs, wu.mnt, wu.fdr, wu.random, wu.volume, sl.hrs, sl.mnt });
             Assert.IsFalse(m.TopMost);
             Assert.IsTrue(sf.IsDisposed);
         }
@@ -66,7 +66,7 @@ namespace on_ple.Tests
         {
             Check c = new Check();
             Assert.IsTrue(c.numericOfStringCheck(0, 23, "0") && c.numericOfStringCheck(0, 23, "23") && c.numericOfStringCheck(0, 59, "59"));
-            Assert.IsFalse(c.numericOfStringCheck(0, 23, "24") || c.numericOfStringCheck(0, 59, "60") || c.numericOfStringCheck(0, 23, "-1") || c.numericOfStringCheck(0, 23, "7a") || c.numericOfStringCheck(0, 23, ""));
+            Assert.IsFalse(c.numericOfStringCheck(0, 23, "24") || c.numericOfStringCheck(0, 59, "60") || c.numericOfStringCheck(0, 23, "-1") || c.numericOfStringCheck(0, 23, "7a") || c.numericOfStringCheck(0, 23, "") || c.numericOfStringCheck(0, 23, "99999999999"));
         }
 
         [Test]

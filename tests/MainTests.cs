@@ -49,7 +49,7 @@ namespace on_ple.Tests
             DatWriter w = new DatWriter();
             w.volume = 30; w.do_fdr = albumA; w.mute = true; w.do_sts = main.do_one;
             w.wakeup_volume = 70; w.wakeup_hrs = 6; w.wakeup_mnt = 45; w.wakeup_fdr = albumB; w.wakeup_snooze = true;
-            w.sleep_hrs = 23; w.sleep_mnt = 5; w.sleep_keepOn = true;
+            w.sleep_hrs = 23; w.sleep_mnt = 5; w.sleep_keepOn = true; w.sleep_bset = false;
             w.root_fdr_list.Add(music); w.root_fdr_def = music;
             w.form_left = 40; w.form_top = 50; w.form_mm = main.form_min; w.form_fdr = main.form_fdr_close; w.s_backColor = Color.FromArgb(22, 22, 22);
             w.write();
@@ -65,7 +65,7 @@ namespace on_ple.Tests
             WakeUp wu = (WakeUp)T.Get(m, "wu");
             Assert.AreEqual(new object[] { 70, 6, 45, albumB, true }, new object[] { wu.volume, wu.hrs, wu.mnt, wu.fdr, wu.snooze });
             Sleep sl = (Sleep)T.Get(m, "sl");
-            Assert.AreEqual(new object[] { 23, 5, true }, new object[] { sl.hrs, sl.mnt, sl.keepOn });
+            Assert.AreEqual(new object[] { 23, 5, true, false, true }, new object[] { sl.hrs, sl.mnt, sl.keepOn, sl.bset, wu.bset });
             CollectionAssert.AreEqual(new[] { music, "プレイリスト" }, ((ListBox)T.Get(m, "root_list")).Items);
             Assert.AreEqual(new Rectangle(40, 50, 338, 129), m.Bounds);
             Assert.AreEqual(Color.FromArgb(22, 22, 22).ToArgb(), m.BackColor.ToArgb());
@@ -100,11 +100,17 @@ namespace on_ple.Tests
             CollectionAssert.AreEqual(new[] { "three.wav", "one.wav" }, Items());
             Assert.AreEqual("mix", ((Label)T.Get(m, "music_list_name")).Text);
             Assert.IsFalse((bool)T.Get(m, "backImageFlg"));
+
+            File.WriteAllText(Path.Combine(albumB, "broken.jpg"), "not a picture");
+            View(albumB);
+            Assert.AreEqual(new[] { "three.wav" }, Items());
+            Assert.IsFalse((bool)T.Get(m, "backImageFlg"), "a file that is no picture stays out from behind the list");
         }
 
         [Test]
         public void FolderTreeExpandsSubfoldersAndPlaylistsAndListsTheSelectedNode()
         {
+            Directory.CreateDirectory(Path.Combine(music, ".hidden"));
             ListBox roots = (ListBox)T.Get(m, "root_list");
             roots.Items.Insert(0, music);
             roots.SelectedIndex = 0;
@@ -115,6 +121,7 @@ namespace on_ple.Tests
 
             TreeNode root = tree.Nodes[0];
             CollectionAssert.AreEquivalent(new[] { "AlbumA", "AlbumB" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.AreEqual(0, root.Nodes.Cast<TreeNode>().First(n => n.Text == "AlbumB").Nodes.Count, "no subfolder, no playlist: nothing to expand");
             TreeNode a = root.Nodes.Cast<TreeNode>().First(n => n.Text == "AlbumA");
             a.Expand();
             CollectionAssert.AreEqual(new[] { "mix.m3u" }, a.Nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -145,6 +152,7 @@ namespace on_ple.Tests
             Assert.AreEqual("AlbumA", Util.GetThisDirectry(albumA));
             Assert.AreEqual("AlbumA", Util.GetThisDirectry(albumA + Path.DirectorySeparatorChar));
             Assert.AreEqual("", Util.GetThisDirectry(null));
+            Assert.AreEqual("AlbumA", Util.GetThisDirectry("AlbumA"));
         }
 
         Audio Audio() { return (Audio)T.Get(ms, "audio"); }
@@ -317,6 +325,12 @@ namespace on_ple.Tests
             list.SelectedIndex = 1;
             T.Call(m, "music_list_down_MouseClick", null, T.Left);
             Assert.AreEqual(1, ms.do_list_idx);
+
+            ms.clear_music_file();
+            list.Items.Clear();
+            T.Call(m, "music_list_DragDrop", null, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+            T.Call(m, "next_button_MouseClick", null, T.Left);
+            Assert.AreEqual("four.wav", Playing(), "a new list of one song, played from the second slot: next goes round to the first");
         }
 
         VScrollBar Volume() { return (VScrollBar)T.Get(m, "volume_control"); }

@@ -10,9 +10,10 @@ namespace on_ple
 	{
 		public bool numericOfStringCheck(int min,int max, string s)
 		{
+			int n;
 			if (Regex.IsMatch(s, @"^[0-9]+$"))
 			{
-				if(int.Parse(s) < min || int.Parse(s) > max)
+				if(!int.TryParse(s, out n) || n < min || n > max)
 				{
 					return false;
 				}

@@ -150,16 +150,13 @@ namespace on_ple
 				HttpWebRequest wreq = (HttpWebRequest)WebRequest.Create(url);
 				string fname = Path.Combine(folder_path, Path.GetFileName(wreq.RequestUri.LocalPath));
 
-				//WebResponseを取得
-				HttpWebResponse wres = (HttpWebResponse)wreq.GetResponse();
-				Stream resSt = wres.GetResponseStream();
-
-				//ファイルCreate
-				FileStream sw = new FileStream(fname, FileMode.Create, FileAccess.Write);
-				resSt.CopyTo(sw);
-				sw.Close();
-				//閉じる
-				resSt.Close();
+				//WebResponseを取得し、ファイルCreate (失敗しても閉じる)
+				using (HttpWebResponse wres = (HttpWebResponse)wreq.GetResponse())
+				using (Stream resSt = wres.GetResponseStream())
+				using (FileStream sw = new FileStream(fname, FileMode.Create, FileAccess.Write))
+				{
+					resSt.CopyTo(sw);
+				}
 			}
 			catch (Exception)
 			{

@@ -457,6 +457,7 @@ namespace on_ple
                 {
                     Audio tmp = new Audio((string)do_list[do_list_idx]);
                     tmp.Ending += this.audio_end;
+                    audio.Dispose();
                     audio = tmp;
                 }
                 catch
@@ -543,7 +544,7 @@ namespace on_ple
             if (do_list_idx >= do_list.Count) return ret;
 
             // 空配列がある最後の楽曲のケア
-            if ((string)do_list[do_list_idx + 1] == "" || (string)do_list[do_list_idx + 1] == "　")
+            if (do_list_idx + 1 >= do_list.Count || (string)do_list[do_list_idx + 1] == "" || (string)do_list[do_list_idx + 1] == "　")
             {
                 do_list_idx = 0;
             }

@@ -21,11 +21,13 @@ namespace on_ple
             HttpWebRequest wreq =
                 (HttpWebRequest)WebRequest.Create(url);
 
+            HttpWebResponse wres = null;
+            FileStream sw = null;
             try
             {
 
                 //WebResponseを取得
-                HttpWebResponse wres =
+                wres =
                     (HttpWebResponse)wreq.GetResponse();
 
                 //応答データを受信するためのStreamを取得
@@ -33,7 +35,7 @@ namespace on_ple
 
 
                 //ファイルCreate
-                FileStream sw = new FileStream(sumpleName,
+                sw = new FileStream(sumpleName,
                                             FileMode.Create,
                                             FileAccess.Write);
 
@@ -50,9 +52,12 @@ namespace on_ple
                 resSt.Close();
            
             }
-            catch (WebException)
+            catch (Exception ex) when (ex is WebException || ex is IOException)
             {
-                //例外
+                //例外 (途中まで書いたファイルは消して、次の起動で取り直す)
+                if (sw != null) sw.Close();
+                File.Delete(sumpleName);
+                if (wres != null) wres.Close();
                 MessageBox.Show("サンプル音源のダウンロードに失敗しました。");
             }
 

@@ -475,7 +475,7 @@ namespace on_ple
 			BCSettingList.Text = "簡易イメージを利用する場合はこちらを選択して下さい。";
 			hours.Text = "";
 			minits.Text = "";
-            this.volumeSet(50);
+            wu_volume.ValueSet(50);
 			wakeup_folder.Text = "";
 			wakeup_file.Text = "";
 			keep_on.Checked = false;
@@ -629,6 +629,7 @@ namespace on_ple
 				//選択したパスとドライブをストリングで表示するし直す
 				//文字列処理を行う。
 				wakeup_folder.Text = fbd.SelectedPath;
+				wakeup_file.Text = "";
 				OpenFileDialog ofd = new OpenFileDialog();
 				ofd.Title = "ファイルを選択して下さい。(任意)";
 				ofd.InitialDirectory = fbd.SelectedPath;

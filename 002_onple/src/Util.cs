@@ -24,7 +24,7 @@ namespace on_ple
                 path = path.Substring(0, path.Length - 1);
             }
 
-            for (int i = path.Length - 1; i > 0; i-- ) {
+            for (int i = path.Length - 1; i >= 0; i-- ) {
                 if (path.Substring(i,1) == System.IO.Path.DirectorySeparatorChar.ToString()) {
                     break;
                 }

@@ -56,6 +56,10 @@ namespace on_ple
 			{
 				string s = e.Message;
 			}
+			catch (System.UnauthorizedAccessException e)
+			{
+				string s = e.Message;
+			}
 
 		}
 	}

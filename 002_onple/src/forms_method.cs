@@ -940,7 +940,7 @@ namespace on_ple
             sl.hrs = dr.sleep_hrs;
             sl.mnt = dr.sleep_mnt;
             sl.keepOn = dr.sleep_keepOn;
-            sl.bset = dr.wakeup_bset;
+            sl.bset = dr.sleep_bset;
 
             root_list.Items.Clear();
             for (int ans_i = 0; ans_i < dr.root_fdr_list.Count; ans_i++)
@@ -989,6 +989,7 @@ namespace on_ple
 
                 dp_panel.BackColor = dr.s_backColor;
                 dp_panel.BackgroundImageLayout = ImageLayout.None;
+                dp_panel.BackgroundImage.Dispose();
                 dp_panel.BackgroundImage = global::on_ple.Properties.Resources.do_panel;
                 backImageFlg = false;
             }
@@ -1045,7 +1046,17 @@ namespace on_ple
         {
             if ((imagePath != "") && (dr.s_biFlg))
             {
-                Image img = Image.FromFile(imagePath);
+                Image img;
+                try
+                {
+                    img = Image.FromFile(imagePath);
+                }
+                catch (OutOfMemoryException)
+                {
+                    // 画像として読めないファイルは背景にしない
+                    this.view_music_image_set("");
+                    return;
+                }
 
                 int imgBaseHeight = img.Height;
 
@@ -1056,7 +1067,9 @@ namespace on_ple
 
                 imgWidth = imgBasePer * img.Width;
 
+                Image org = img;
                 img = img.GetThumbnailImage((int)imgWidth, dp_panel.Size.Height, new System.Drawing.Image.GetThumbnailImageAbort(() => false), IntPtr.Zero);
+                org.Dispose();
 
                 if (dr.s_bibcFlg)
                 {
@@ -1064,6 +1077,7 @@ namespace on_ple
                 }
 
                 dp_panel.BackgroundImageLayout = ImageLayout.Center;
+                dp_panel.BackgroundImage.Dispose();
                 dp_panel.BackgroundImage = img;
                 backImageFlg = true;
             }
@@ -1071,6 +1085,7 @@ namespace on_ple
             {
                 dp_panel.BackColor = dr.s_backColor;
                 dp_panel.BackgroundImageLayout = ImageLayout.None;
+                dp_panel.BackgroundImage.Dispose();
                 dp_panel.BackgroundImage = global::on_ple.Properties.Resources.do_panel;
                 backImageFlg = false;
             }
@@ -1652,9 +1667,9 @@ namespace on_ple
                         {
                             ndSub = nd.Nodes.Add(di.Name);
 
-                            DirectoryInfo[] subDir = diParent.GetDirectories();
+                            DirectoryInfo[] subDir = di.GetDirectories();
 
-                            if (subDir.Length > 0)
+                            if (subDir.Length > 0 || di.GetFiles("*.wpl").Length > 0 || di.GetFiles("*.m3u").Length > 0)
                             {
                                 ndSub.Nodes.Add("dummy");
                             }
@@ -1714,12 +1729,12 @@ namespace on_ple
 
         private bool folder_scheck(DirectoryInfo di)
         {
-            if (di.Attributes == FileAttributes.Hidden)
+            if ((di.Attributes & FileAttributes.Hidden) == FileAttributes.Hidden)
             {
                 return false;
             }
 
-            if (di.Attributes == FileAttributes.System)
+            if ((di.Attributes & FileAttributes.System) == FileAttributes.System)
             {
                 return false;
             }

@@ -22,8 +22,9 @@ namespace on_ple
 		{
 			HttpWebRequest req = (HttpWebRequest)WebRequest.Create("http://alleria.example/soft/on_ple/version.php");
 
+			HttpWebResponse res = null;
 			try{
-				HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+				res = (HttpWebResponse)req.GetResponse();
 				Stream resStream = res.GetResponseStream();
 				System.IO.StreamReader sr = new System.IO.StreamReader(resStream);
 				string html = sr.ReadToEnd();
@@ -31,8 +32,11 @@ namespace on_ple
 				resStream.Close();
 				version_check2(html);
 			}
-			catch( WebException req1){
+			catch( Exception req1) when (req1 is WebException || req1 is IOException){
 				string message=req1.Message;
+			}
+			finally{
+				if(res != null) res.Close();
 			}
 		}
 		private void version_check2(string html)
